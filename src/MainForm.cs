@@ -14,9 +14,15 @@ namespace Book
         TreeNode m_OldSelectNode = null;
 
         int totalBookmarksInHistory;
+        /// <summary>
+        /// Holds the pages visited in wbMain; the back button loads whatever getUrl returns.
+        /// </summary>
         browserhistory browserHistory;
        
         Timer Clock;
+        /// <summary>
+        /// Shows the elapsed time as " m:s " on every tick.
+        /// </summary>
         TextBox tbTimer;
         int TimerMinutes;
         int TimerSeconds;
@@ -27,345 +33,6 @@ namespace Book
         Button CurrentButtonFinish;
         Button CurrentButtonStart;
 
-        private System.ComponentModel.IContainer components;
-        private StatusStrip statusStrip1;
-        private MenuStrip menuStrip1;
-        private ToolStripMenuItem mFile;
-        private ToolStripMenuItem mHelp;
-        private ToolStripMenuItem mAbout;
-        private ToolStripMenuItem mExit;
-        private ToolStripStatusLabel toolStripStatusLabel1;
-        private ToolStripMenuItem справкаToolStripMenuItem;
-        private Panel plMain;
-        private TabControl tpTest3;
-        private TabPage tpMain;
-        private Splitter splitter1;
-        private WebBrowser wbMain;
-        private TreeView treeView1;
-        private TabPage tpGlossary;
-        private WebBrowser wbGlossary;
-        private TabPage tpHelp;
-        private TextBox textBox2;
-        private Panel plMod1;
-        private Button btMod1_stop;
-        private TextBox textBox1;
-        private Button btMod1_1_finish;
-        private GroupBox gbMod1_13;
-        private Label label18;
-        private RadioButton radioButton33;
-        private Label label10;
-        private RadioButton radioButton34;
-        private RadioButton radioButton35;
-        private RadioButton radioButton36;
-        private GroupBox gbMod1_5;
-        private RadioButton radioButton29;
-        private Label label9;
-        private RadioButton radioButton30;
-        private RadioButton radioButton31;
-        private RadioButton radioButton32;
-        private GroupBox gbMod1_8;
-        private Label label22;
-        private RadioButton radioButton17;
-        private Label label6;
-        private RadioButton radioButton18;
-        private RadioButton radioButton19;
-        private RadioButton radioButton20;
-        private GroupBox gbMod1_14;
-        private Label label19;
-        private RadioButton radioButton37;
-        private Label label11;
-        private RadioButton radioButton38;
-        private RadioButton radioButton39;
-        private RadioButton radioButton40;
-        private GroupBox gbMod1_6;
-        private RadioButton radioButton25;
-        private Label label8;
-        private RadioButton radioButton26;
-        private RadioButton radioButton27;
-        private RadioButton radioButton28;
-        private GroupBox gbMod1_7;
-        private RadioButton radioButton21;
-        private Label label7;
-        private RadioButton radioButton22;
-        private RadioButton radioButton23;
-        private RadioButton radioButton24;
-        private GroupBox gbMod1_15;
-        private Label label20;
-        private RadioButton radioButton41;
-        private Label label12;
-        private RadioButton radioButton42;
-        private RadioButton radioButton43;
-        private RadioButton radioButton44;
-        private GroupBox gbMod1_4;
-        private RadioButton radioButton13;
-        private Label label5;
-        private RadioButton radioButton14;
-        private RadioButton radioButton15;
-        private RadioButton radioButton16;
-        private GroupBox gbMod1_3;
-        private RadioButton radioButton9;
-        private Label label4;
-        private RadioButton radioButton10;
-        private RadioButton radioButton11;
-        private RadioButton radioButton12;
-        private GroupBox gbMod1_12;
-        private Label label17;
-        private RadioButton radioButton45;
-        private Label label13;
-        private RadioButton radioButton46;
-        private RadioButton radioButton47;
-        private RadioButton radioButton48;
-        private GroupBox gbMod1_2;
-        private RadioButton radioButton5;
-        private Label label3;
-        private RadioButton radioButton6;
-        private RadioButton radioButton7;
-        private RadioButton radioButton8;
-        private Label label2;
-        private GroupBox gbMod1_11;
-        private RadioButton radioButton49;
-        private Label label14;
-        private RadioButton radioButton50;
-        private RadioButton radioButton51;
-        private RadioButton radioButton52;
-        private TextBox tbMod1_timer;
-        private Button btMod1_1_start;
-        private GroupBox gbMod1_10;
-        private RadioButton radioButton53;
-        private Label label15;
-        private RadioButton radioButton54;
-        private RadioButton radioButton55;
-        private RadioButton radioButton56;
-        private GroupBox gbMod1_9;
-        private Label label21;
-        private RadioButton radioButton57;
-        private Label label16;
-        private RadioButton radioButton58;
-        private RadioButton radioButton59;
-        private RadioButton radioButton60;
-        private GroupBox gbMod1_1;
-        private RadioButton radioButton4;
-        private Label label1;
-        private RadioButton radioButton3;
-        private RadioButton radioButton2;
-        private RadioButton radioButton1;
-        private Panel plMod2;
-        private Button btMod2_stop;
-        private TextBox textBox3;
-        private Button btMod2_1_finish;
-        private GroupBox gbMod2_13;
-        private Label label23;
-        private RadioButton radioButton61;
-        private Label label24;
-        private RadioButton radioButton62;
-        private RadioButton radioButton63;
-        private RadioButton radioButton64;
-        private GroupBox gbMod2_6;
-        private Label label67;
-        private RadioButton radioButton65;
-        private Label label25;
-        private RadioButton radioButton66;
-        private RadioButton radioButton67;
-        private RadioButton radioButton68;
-        private GroupBox gbMod2_5;
-        private RadioButton radioButton77;
-        private Label label30;
-        private RadioButton radioButton78;
-        private RadioButton radioButton79;
-        private RadioButton radioButton80;
-        private GroupBox gbMod2_8;
-        private RadioButton radioButton69;
-        private Label label27;
-        private RadioButton radioButton70;
-        private RadioButton radioButton71;
-        private RadioButton radioButton72;
-        private GroupBox gbMod2_14;
-        private RadioButton radioButton73;
-        private Label label29;
-        private RadioButton radioButton74;
-        private RadioButton radioButton75;
-        private RadioButton radioButton76;
-        private GroupBox gbMod2_7;
-        private Label label68;
-        private RadioButton radioButton81;
-        private Label label31;
-        private RadioButton radioButton82;
-        private RadioButton radioButton83;
-        private RadioButton radioButton84;
-        private GroupBox gbMod2_15;
-        private RadioButton radioButton85;
-        private Label label33;
-        private RadioButton radioButton86;
-        private RadioButton radioButton87;
-        private RadioButton radioButton88;
-        private GroupBox gbMod2_4;
-        private RadioButton radioButton89;
-        private Label label34;
-        private RadioButton radioButton90;
-        private RadioButton radioButton91;
-        private RadioButton radioButton92;
-        private GroupBox gbMod2_3;
-        private RadioButton radioButton93;
-        private Label label35;
-        private RadioButton radioButton94;
-        private RadioButton radioButton95;
-        private RadioButton radioButton96;
-        private GroupBox gbMod2_12;
-        private Label label36;
-        private RadioButton radioButton97;
-        private Label label37;
-        private RadioButton radioButton98;
-        private RadioButton radioButton99;
-        private RadioButton radioButton100;
-        private GroupBox gbMod2_2;
-        private RadioButton radioButton101;
-        private Label label38;
-        private RadioButton radioButton102;
-        private RadioButton radioButton103;
-        private RadioButton radioButton104;
-        private Label label39;
-        private GroupBox gbMod2_11;
-        private RadioButton radioButton105;
-        private Label label40;
-        private RadioButton radioButton106;
-        private RadioButton radioButton107;
-        private RadioButton radioButton108;
-        private TextBox tbMod2_timer;
-        private Button btMod2_1_start;
-        private GroupBox gbMod2_10;
-        private RadioButton radioButton109;
-        private Label label41;
-        private RadioButton radioButton110;
-        private RadioButton radioButton111;
-        private RadioButton radioButton112;
-        private GroupBox gbMod2_9;
-        private RadioButton radioButton113;
-        private Label label43;
-        private RadioButton radioButton114;
-        private RadioButton radioButton115;
-        private RadioButton radioButton116;
-        private GroupBox gbMod2_1;
-        private RadioButton radioButton117;
-        private Label label44;
-        private RadioButton radioButton118;
-        private RadioButton radioButton119;
-        private RadioButton radioButton120;
-        private Panel plMod3;
-        private Button btMod3_stop;
-        private TextBox textBox5;
-        private Button btMod3_1_finish;
-        private GroupBox gbMod3_13;
-        private RadioButton radioButton121;
-        private Label label46;
-        private RadioButton radioButton122;
-        private RadioButton radioButton123;
-        private RadioButton radioButton124;
-        private GroupBox gbMod3_5;
-        private Label label26;
-        private RadioButton radioButton125;
-        private Label label47;
-        private RadioButton radioButton126;
-        private RadioButton radioButton127;
-        private RadioButton radioButton128;
-        private GroupBox gbMod3_8;
-        private RadioButton radioButton129;
-        private Label label49;
-        private RadioButton radioButton130;
-        private RadioButton radioButton131;
-        private RadioButton radioButton132;
-        private GroupBox gbMod3_14;
-        private RadioButton radioButton133;
-        private Label label51;
-        private RadioButton radioButton134;
-        private RadioButton radioButton135;
-        private RadioButton radioButton136;
-        private GroupBox gbMod3_6;
-        private RadioButton radioButton137;
-        private Label label52;
-        private RadioButton radioButton138;
-        private RadioButton radioButton139;
-        private RadioButton radioButton140;
-        private GroupBox gbMod3_7;
-        private RadioButton radioButton141;
-        private Label label53;
-        private RadioButton radioButton142;
-        private RadioButton radioButton143;
-        private RadioButton radioButton144;
-        private GroupBox gbMod3_15;
-        private RadioButton radioButton145;
-        private Label label55;
-        private RadioButton radioButton146;
-        private RadioButton radioButton147;
-        private RadioButton radioButton148;
-        private GroupBox gbMod3_4;
-        private RadioButton radioButton149;
-        private Label label56;
-        private RadioButton radioButton150;
-        private RadioButton radioButton151;
-        private RadioButton radioButton152;
-        private GroupBox gbMod3_3;
-        private RadioButton radioButton153;
-        private Label label57;
-        private RadioButton radioButton154;
-        private RadioButton radioButton155;
-        private RadioButton radioButton156;
-        private GroupBox gbMod3_12;
-        private RadioButton radioButton157;
-        private Label label59;
-        private RadioButton radioButton158;
-        private RadioButton radioButton159;
-        private RadioButton radioButton160;
-        private GroupBox gbMod3_2;
-        private RadioButton radioButton161;
-        private Label label60;
-        private RadioButton radioButton162;
-        private RadioButton radioButton163;
-        private RadioButton radioButton164;
-        private Label label61;
-        private GroupBox gbMod3_11;
-        private Label label28;
-        private RadioButton radioButton165;
-        private Label label62;
-        private RadioButton radioButton166;
-        private RadioButton radioButton167;
-        private RadioButton radioButton168;
-        private TextBox tbMod3_timer;
-        private Button btMod3_1_start;
-        private GroupBox gbMod3_10;
-        private RadioButton radioButton169;
-        private Label label63;
-        private RadioButton radioButton170;
-        private RadioButton radioButton171;
-        private RadioButton radioButton172;
-        private GroupBox gbMod3_9;
-        private RadioButton radioButton173;
-        private Label label65;
-        private RadioButton radioButton174;
-        private RadioButton radioButton175;
-        private RadioButton radioButton176;
-        private GroupBox gbMod3_1;
-        private RadioButton radioButton177;
-        private Label label66;
-        private RadioButton radioButton178;
-        private RadioButton radioButton179;
-        private RadioButton radioButton180;
-        private Label label32;
-        private Label label42;
-        private Label label45;
-        private Panel plMainBrowser;
-        private Button btWBStepBack;
-        private ToolStripMenuItem аннотацияToolStripMenuItem;
-        private TabPage tpAbstract;
-        private TextBox textBox4;
-        private TabPage tpSvidetelstvo;
-        private Panel panel1;
-        private PictureBox pictureBox1;
-        private ToolStripMenuItem файлToolStripMenuItem;
-        private ToolStripMenuItem выходToolStripMenuItem;
-        private ToolStripMenuItem помощьToolStripMenuItem;
-        private ToolStripMenuItem инструкцияToolStripMenuItem;
-        private ToolStripMenuItem аннотацияAbstractyToolStripMenuItem;
-        private ToolStripMenuItem помощьToolStripMenuItem1;
 
         public MainForm()
 		{
@@ -903,5 +570,201 @@ namespace Book
 
 
 
+
+		/// <summary>
+		/// Returns {answered, matched} for the current test. Example: 12 questions answered with 9
+		/// matching the key gives {12, 9}.
+		/// </summary>
+		public int[] CalculateTestResults()
+		{
+			int[] CorrectAnswersCount = new int[] {2, 4, 3, 2, 2, 3, 2, 3, 2, 4, 3, 2, 3, 1, 2};
+			int[] CommunicativeExtraversion = new int[] {1, 1, 3, 2, 3, 4, 4, 4, 2, 1, 2, 2, 4, 2, 2};
+			int[] EmotionalStability = new int[] {2, 1, 1, 2, 3, 4, 3, 4, 4, 2, 3, 3, 4, 1, 4};
+			GroupBox[] gsTest1 = new GroupBox[] {gbMod1_1, gbMod1_2, gbMod1_3, gbMod1_4, gbMod1_5, gbMod1_6, gbMod1_7, gbMod1_8, gbMod1_9, gbMod1_10, gbMod1_11, gbMod1_12, gbMod1_13, gbMod1_14, gbMod1_15};
+			GroupBox[] gsTest2 = new GroupBox[] {gbMod2_1, gbMod2_2, gbMod2_3, gbMod2_4, gbMod2_5, gbMod2_6, gbMod2_7, gbMod2_8, gbMod2_9, gbMod2_10, gbMod2_11, gbMod2_12, gbMod2_13, gbMod2_14, gbMod2_15};
+			GroupBox[] gsTest3 = new GroupBox[] {gbMod3_1, gbMod3_2, gbMod3_3, gbMod3_4, gbMod3_5, gbMod3_6, gbMod3_7, gbMod3_8, gbMod3_9, gbMod3_10, gbMod3_11, gbMod3_12, gbMod3_13, gbMod3_14, gbMod3_15};
+			int TryCorrect = 0;
+			// Any CurrentTestNumber other than 1 or 2 scores test 3.
+			GroupBox[] gsSelectedTest = gsTest3;
+			int[] Test = EmotionalStability;
+			if (CurrentTestNumber == 1)
+			{
+				gsSelectedTest = gsTest1;
+				Test = CorrectAnswersCount;
+			}
+			else if (CurrentTestNumber == 2)
+			{
+				gsSelectedTest = gsTest2;
+				Test = CommunicativeExtraversion;
+			}
+			else if (CurrentTestNumber == 3)
+			{
+				gsSelectedTest = gsTest3;
+				Test = EmotionalStability;
+			}
+			int Correct = 0;
+            int Answer = 0;
+            // Index i reads gbModN_(i+1) and key entry i, so the key and group arrays must all
+            // stay at 15 entries.
+            for (int i = 0; i < 15; i++)
+            {
+            	// An unanswered question keeps 0, which matches no key entry because every key
+            	// value is 1 to 4.
+            	Answer = 0;
+                foreach (Control ctl in gsSelectedTest[i].Controls)
+                {
+                    if ((ctl is RadioButton) && ((RadioButton)ctl).Checked == true)
+                    {
+                        // Each radio button's Tag must convert to a 16-bit integer; a non-numeric
+                        // Tag throws here.
+                        Answer = Convert.ToInt16(((RadioButton)ctl).Tag);
+                        TryCorrect = TryCorrect + 1;
+                    }
+                }
+                if (Test[i] == Answer)
+                {
+                	Correct = Correct + 1;
+                }
+            }
+            int[] Results = new int[] {TryCorrect, Correct};
+            return Results;
+		}
+		
+		public string GetTime()
+		{	
+			// Each call counts one tick. The clock stops and the test finishes when the minute
+			// count first reaches 25, which is 1500 ticks after 0:0.
+			TimerTotalSeconds = TimerTotalSeconds + 1;
+			String localTime = "";
+			// Seconds run 0 to 59, and the next tick resets them to 0 and adds a minute: 0:59 is
+			// followed by 1:0.
+			if (TimerSeconds >= 59)
+			{
+				TimerSeconds = 0;
+				TimerMinutes++;
+				if (TimerMinutes == 25)
+				{
+					Clock.Stop();
+					this.FinishTest(Clock);
+				}
+			}
+			else
+			{
+				TimerSeconds++;
+			}
+			// Seconds are not zero-padded, so five past one minute shows as " 1:5 ".
+			localTime = " " + TimerMinutes + ":" + TimerSeconds + " ";
+			return localTime;
+		}
+		
+		public void Timer_Tick(Object sender, EventArgs eArgs)
+		{
+			// Ticks from any other timer wired to this handler are ignored.
+			if (sender == Clock)
+			{
+				this.tbTimer.Text = GetTime();
+			}
+		}
+
+		void btMod1_stop_Click(object sender, EventArgs e)
+		{
+			this.FinishTest(sender);
+		}
+
+		void groupBox5_Enter(object sender, EventArgs e)
+		{
+		
+		}
+		
+		void groupBox13_Enter(object sender, EventArgs e)
+		{
+		
+		}
+		
+		void btMod2_1_start_Click(object sender, EventArgs e)
+		{
+			this.InitialTest();
+		}
+		void btMod2_stop_Click(object sender, EventArgs e)
+		{
+			this.FinishTest(sender);
+		}
+		
+		void btMod2_1_finish_Click(object sender, EventArgs e)
+		{
+			this.FinishTest(sender);
+		}
+		void btMod3_1_start_Click(object sender, EventArgs e)
+		{
+			this.InitialTest();
+		}
+		void btMod3_1_finish_Click(object sender, EventArgs e)
+		{
+			this.FinishTest(sender);
+		}
+		void btMod3_stop_Click(object sender, EventArgs e)
+		{
+			this.FinishTest(sender);
+		}
+		void radioButton104_CheckedChanged(object sender, EventArgs e)
+		{
+			
+		}
+		void radioButton97_CheckedChanged(object sender, EventArgs e)
+		{
+			
+		}
+		void groupBox26_Enter(object sender, EventArgs e)
+		{
+			
+		}
+		void groupBox23_Enter(object sender, EventArgs e)
+		{
+			
+		}
+		void radioButton129_CheckedChanged(object sender, EventArgs e)
+		{
+			
+		}
+		
+		void plMod3_VisibleChanged(object sender, EventArgs e)
+		{
+		}
+		
+		void plMod3_Paint(object sender, PaintEventArgs e)
+		{
+			
+		}
+		
+		void wbMain_Navigated(object sender, WebBrowserNavigatedEventArgs e)
+		{
+			
+		}
+		
+		void btWBStepBack_Click(object sender, EventArgs e)
+		{
+			loadHtmlPage_absolute(browserHistory.getUrl(), wbMain);
+		}
+		void wbMain_Navigated_1(object sender, WebBrowserNavigatedEventArgs e)
+		{
+			System.Windows.Forms.WebBrowser wbTemp = (System.Windows.Forms.WebBrowser)sender;
+			// Keeping the fragment lets back navigation return to the same anchor. LocalPath drops
+			// any query string.
+			if (wbTemp.Url.Fragment.Length > 0)
+			{
+				browserHistory.add(wbTemp.Url.LocalPath+wbTemp.Url.Fragment);
+			}else{
+			browserHistory.add(wbTemp.Url.LocalPath);
+			}
+		}
+		void аннотацияToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			tpTest3.SelectTab(tpTest3.TabPages.IndexOf(tpAbstract));
+		}
+
+		void elect_2(object sender, TreeViewEventArgs e)
+		{
+
+		}
     }
 }

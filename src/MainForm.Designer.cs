@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Collections.Generic;
 using System.Text;
 using System.Drawing;
@@ -8,6 +9,9 @@ namespace Book
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// Designer variable used to keep track of non-visual components.
+        /// </summary>
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.MenuStrip menuStrip1;
@@ -53,6 +57,7 @@ namespace Book
         /// <summary>
         /// This TabControl holds the five pages: textbook, glossary, instructions, abstract and
         /// registration certificate.
+        /// This is the form's TabControl; the abstract menu item selects tpAbstract through it.
         /// </summary>
         private TabControl tpTest3;
         private TabPage tpMain;
@@ -77,6 +82,7 @@ namespace Book
         /// right column, at x 569 to 574. Each box is 120 high with a 6-pixel gap, so rows step by
         /// 126, for example 126, 252 and so on up to 1008 in module 1. Fields are not declared in
         /// question order.
+        /// Question n of test 2, scored against the second key.
         /// </summary>
         private GroupBox gbMod2_13;
         private Label label23;
@@ -188,6 +194,10 @@ namespace Book
         private Button btMod2_stop;
         private Label label32;
         private Button btMod1_stop;
+        /// <summary>
+        /// Each gbMod1_n holds the radio buttons for question n of test 1. Radio buttons sharing
+        /// one GroupBox are mutually exclusive, so each question has at most one answer.
+        /// </summary>
         private GroupBox gbMod1_13;
         /// <summary>
         /// Long questions are split over two labels. The second line is indented to about x 27 to
@@ -300,6 +310,9 @@ namespace Book
         private Button btMod3_stop;
         private TextBox textBox5;
         private Button btMod3_1_finish;
+        /// <summary>
+        /// Question n of test 3, which is also the default when no test number matches.
+        /// </summary>
         private GroupBox gbMod3_13;
         private RadioButton radioButton121;
         private Label label46;
@@ -395,6 +408,19 @@ namespace Book
         private RadioButton radioButton178;
         private RadioButton radioButton179;
         private RadioButton radioButton180;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // components stays null when the form has no non-visual components, hence the check.
+            // base.Dispose always runs.
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         /// <summary>
         /// The three test panels and plMain all fill the same client area. plMain is added to the
