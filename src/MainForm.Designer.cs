@@ -904,6 +904,7 @@ namespace Book
             // statusStrip1
             // 
             statusStrip1.GripStyle = ToolStripGripStyle.Visible;
+            statusStrip1.Items.AddRange(new ToolStripItem[] { toolStripStatusLabel1 });
             statusStrip1.Location = new Point(0, 566);
             statusStrip1.Name = "statusStrip1";
             statusStrip1.Size = new Size(1208, 22);
