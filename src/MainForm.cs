@@ -176,8 +176,9 @@ namespace Book
 
             // A new Timer is created every time a module is opened. InitialTest starts Clock, so
             // it depends on a module having been opened first; before that Clock is null. The Tick
-            // handler is attached in InitialTest, not here.
+            // handler is attached here, once for each Timer, so a retake keeps one tick a second.
             Clock = new Timer();
+            Clock.Tick += new EventHandler(Timer_Tick);
       
         }
 
@@ -445,10 +446,6 @@ namespace Book
             // Interval is in milliseconds, so 1000 gives one tick per second.
             Clock.Interval = 1000;
             Clock.Start();
-            // Subscribing after Start still catches the first tick. A Windows Forms Timer raises
-            // Tick through the UI message loop, and this method runs on that same thread, so no
-            // tick can fire before it returns.
-            Clock.Tick += new EventHandler(Timer_Tick);
             tbTimer.Text = GetTime();
         }
 
