@@ -1,7 +1,8 @@
 // Stand-in for the browser engine (a renderer, which can't be had here). Mono's WebBrowser control
 // loads it with MONO_BROWSER_ENGINE=webkit. It draws nothing: Navigation.Go turns the path it is
-// given into a URL as a browser does, reports the load, after Navigate has returned, through LoadStarted, LoadCommited and
-// LoadFinished, and writes a line to standard error. Every other member does nothing.
+// given into a URL as a browser does, writes a line to standard error, and reports the load after
+// Navigate has returned, through LoadStarted, LoadCommited and LoadFinished. Every other member
+// does nothing.
 using System;
 using System.IO;
 using System.Threading;
