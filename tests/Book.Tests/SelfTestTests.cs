@@ -55,6 +55,11 @@ namespace Book.Tests
 			return Enumerable.Range(1, 15).All(n => Question(form, module, n).Enabled);
 		}
 
+		static bool QuestionsLocked(MainForm form, int module)
+		{
+			return Enumerable.Range(1, 15).All(n => !Question(form, module, n).Enabled);
+		}
+
 		[Theory]
 		[InlineData(1)]
 		[InlineData(2)]
@@ -68,7 +73,7 @@ namespace Book.Tests
 					Assert.Equal(other == module, FormDriver.Get<Panel>(form, "plMod" + other).Visible);
 				}
 				Assert.False(FormDriver.Get<Panel>(form, "plMain").Visible);
-				Assert.True(Enumerable.Range(1, 15).All(n => !Question(form, module, n).Enabled));
+				Assert.True(QuestionsLocked(form, module));
 			}
 		}
 
@@ -100,7 +105,7 @@ namespace Book.Tests
 				Assert.Contains("(баллов): 15\n", text);
 				Assert.Contains("ответов: 100 %", text);
 				Assert.False(FormDriver.Get<Timer>(form, "Clock").Enabled);
-				Assert.True(Enumerable.Range(1, 15).All(n => !Question(form, module, n).Enabled));
+				Assert.True(QuestionsLocked(form, module));
 				Assert.True(FormDriver.Get<Button>(form, "btMod" + module + "_1_start").Enabled);
 
 				Start(form, module);
@@ -152,7 +157,7 @@ namespace Book.Tests
 
 				Assert.Contains("Истекло время", FormDriver.MessageBoxText(() => Tick(clock)));
 				Assert.False(clock.Enabled);
-				Assert.True(Enumerable.Range(1, 15).All(n => !Question(form, 1, n).Enabled));
+				Assert.True(QuestionsLocked(form, 1));
 			}
 		}
 
