@@ -429,7 +429,7 @@ namespace Book
         public void InitialTest()
         {
             CurrentStopButton.Enabled = true;
-            CurrentButtonStart.Enabled = true;
+            CurrentButtonStart.Enabled = false;
             CurrentButtonFinish.Enabled = true;
 
             // можно проходить, а вдруг что-то там стоит ???
