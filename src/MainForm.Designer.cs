@@ -59,7 +59,7 @@ namespace Book
         /// registration certificate.
         /// This is the form's TabControl; the abstract menu item selects tpAbstract through it.
         /// </summary>
-        private TabControl tpTest3;
+        private TabControl tcMain;
         private TabPage tpMain;
         private Panel plMainBrowser;
         private TabPage tpGlossary;
@@ -518,7 +518,7 @@ namespace Book
             аннотацияToolStripMenuItem = new ToolStripMenuItem();
             mAbout = new ToolStripMenuItem();
             plMain = new Panel();
-            tpTest3 = new TabControl();
+            tcMain = new TabControl();
             tpMain = new TabPage();
             plMainBrowser = new Panel();
             btWBStepBack = new Button();
@@ -842,7 +842,7 @@ namespace Book
             pictureBox1 = new PictureBox();
             menuStrip1.SuspendLayout();
             plMain.SuspendLayout();
-            tpTest3.SuspendLayout();
+            tcMain.SuspendLayout();
             tpMain.SuspendLayout();
             plMainBrowser.SuspendLayout();
             tpGlossary.SuspendLayout();
@@ -1013,27 +1013,27 @@ namespace Book
             // 
             // plMain
             // 
-            plMain.Controls.Add(tpTest3);
+            plMain.Controls.Add(tcMain);
             plMain.Dock = DockStyle.Fill;
             plMain.Location = new Point(0, 24);
             plMain.Name = "plMain";
             plMain.Size = new Size(1208, 542);
             plMain.TabIndex = 2;
             // 
-            // tpTest3
+            // tcMain
             // 
-            tpTest3.Controls.Add(tpMain);
-            tpTest3.Controls.Add(tpGlossary);
-            tpTest3.Controls.Add(tpHelp);
-            tpTest3.Controls.Add(tpAbstract);
-            tpTest3.Controls.Add(tpSvidetelstvo);
-            tpTest3.Dock = DockStyle.Fill;
-            tpTest3.Location = new Point(0, 0);
-            tpTest3.Name = "tpTest3";
-            tpTest3.SelectedIndex = 0;
-            tpTest3.Size = new Size(1208, 542);
-            tpTest3.SizeMode = TabSizeMode.FillToRight;
-            tpTest3.TabIndex = 6;
+            tcMain.Controls.Add(tpMain);
+            tcMain.Controls.Add(tpGlossary);
+            tcMain.Controls.Add(tpHelp);
+            tcMain.Controls.Add(tpAbstract);
+            tcMain.Controls.Add(tpSvidetelstvo);
+            tcMain.Dock = DockStyle.Fill;
+            tcMain.Location = new Point(0, 0);
+            tcMain.Name = "tcMain";
+            tcMain.SelectedIndex = 0;
+            tcMain.Size = new Size(1208, 542);
+            tcMain.SizeMode = TabSizeMode.FillToRight;
+            tcMain.TabIndex = 6;
             // 
             // tpMain
             // 
@@ -5215,7 +5215,7 @@ namespace Book
             menuStrip1.ResumeLayout(false);
             menuStrip1.PerformLayout();
             plMain.ResumeLayout(false);
-            tpTest3.ResumeLayout(false);
+            tcMain.ResumeLayout(false);
             tpMain.ResumeLayout(false);
             plMainBrowser.ResumeLayout(false);
             tpGlossary.ResumeLayout(false);

@@ -107,9 +107,8 @@ namespace Book
                     _externalStartTest();
                 }else if (leaf == "_glossary")
                 {
-                    // tpTest3 is the tab control; SelectTab is given the index found for the
-                    // glossary page.
-                    tpTest3.SelectTab(tpTest3.TabPages.IndexOf(tpGlossary));
+                    // SelectTab is given the index found for the glossary page.
+                    tcMain.SelectTab(tcMain.TabPages.IndexOf(tpGlossary));
 
                 }else if (leaf == "_testMod1")
                 {
@@ -322,7 +321,7 @@ namespace Book
 
 		private void справкаToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			tpTest3.SelectTab(tpTest3.TabPages.IndexOf(tpHelp));
+			tcMain.SelectTab(tcMain.TabPages.IndexOf(tpHelp));
 		}
 
 		private void wbMain_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
@@ -756,7 +755,7 @@ namespace Book
 		}
 		void аннотацияToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			tpTest3.SelectTab(tpTest3.TabPages.IndexOf(tpAbstract));
+			tcMain.SelectTab(tcMain.TabPages.IndexOf(tpAbstract));
 		}
 
 		void elect_2(object sender, TreeViewEventArgs e)

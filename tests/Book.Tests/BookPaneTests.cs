@@ -64,7 +64,7 @@ namespace Book.Tests
 			using (MainForm form = FormDriver.Open())
 			{
 				FormDriver.DoubleClickNode(form, "_glossary");
-				Assert.Same(FormDriver.Get<TabPage>(form, "tpGlossary"), FormDriver.Get<TabControl>(form, "tpTest3").SelectedTab);
+				Assert.Same(FormDriver.Get<TabPage>(form, "tpGlossary"), FormDriver.Get<TabControl>(form, "tcMain").SelectedTab);
 			}
 		}
 

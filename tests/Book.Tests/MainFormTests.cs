@@ -16,7 +16,7 @@ namespace Book.Tests
 				Assert.False(FormDriver.Get<Panel>(form, "plMod1").Visible);
 				Assert.False(FormDriver.Get<Panel>(form, "plMod2").Visible);
 				Assert.False(FormDriver.Get<Panel>(form, "plMod3").Visible);
-				Assert.Equal(5, FormDriver.Get<TabControl>(form, "tpTest3").TabPages.Count);
+				Assert.Equal(5, FormDriver.Get<TabControl>(form, "tcMain").TabPages.Count);
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace Book.Tests
 		{
 			using (MainForm form = FormDriver.Open())
 			{
-				TabControl tabs = FormDriver.Get<TabControl>(form, "tpTest3");
+				TabControl tabs = FormDriver.Get<TabControl>(form, "tcMain");
 
 				FormDriver.Get<ToolStripMenuItem>(form, "инструкцияToolStripMenuItem").PerformClick();
 				Assert.Same(FormDriver.Get<TabPage>(form, "tpHelp"), tabs.SelectedTab);
