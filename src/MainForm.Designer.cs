@@ -1307,7 +1307,7 @@ namespace Book
             treeView1.Size = new Size(273, 510);
             treeView1.TabIndex = 5;
             treeView1.NodeMouseDoubleClick += new TreeNodeMouseClickEventHandler(treeView1_NodeMouseDoubleClick);
-            treeView1.AfterSelect += new TreeViewEventHandler(elect_2);
+            treeView1.AfterSelect += new TreeViewEventHandler(treeView1_AfterSelect_2);
             // 
             // tpGlossary
             // 
@@ -5210,7 +5210,7 @@ namespace Book
             this.Controls.Add(statusStrip1);
             this.MainMenuStrip = menuStrip1;
             this.Name = "MainForm";
-            this.Load += new EventHandler(Form1_Load);
+            this.Load += new EventHandler(MainForm_Load);
             this.Shown += new EventHandler(MainForm_Shown);
             menuStrip1.ResumeLayout(false);
             menuStrip1.PerformLayout();

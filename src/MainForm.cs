@@ -165,7 +165,7 @@ namespace Book
         {
            
             // Every panel, including plMain, is hidden before the chosen one is shown. A further
-            // module panel would have to be added here, in Form1_Load and in the Stop branch of
+            // module panel would have to be added here, in MainForm_Load and in the Stop branch of
             // FinishTest.
             plMain.Visible = false;
             plMod1.Visible = false;
@@ -213,7 +213,7 @@ namespace Book
 
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
+		private void MainForm_Load(object sender, EventArgs e)
 		{
 			// узнаем текущий год
 			int currentYear = DateTime.Today.Year;
@@ -488,7 +488,7 @@ namespace Book
                         "СТОП", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 // Only the Stop branch leaves the test. The other branches keep the panel visible
                 // with its answers locked, so the student can still see them. BringToFront puts
-                // plMain above the test panels, as Form1_Load does.
+                // plMain above the test panels, as MainForm_Load does.
                 plMod1.Visible = false;
                 plMod2.Visible = false;
                 plMod3.Visible = false;
@@ -758,7 +758,7 @@ namespace Book
 			tcMain.SelectTab(tcMain.TabPages.IndexOf(tpAbstract));
 		}
 
-		void elect_2(object sender, TreeViewEventArgs e)
+		void treeView1_AfterSelect_2(object sender, TreeViewEventArgs e)
 		{
 
 		}
