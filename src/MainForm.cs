@@ -573,30 +573,30 @@ namespace Book
 		/// </summary>
 		public int[] CalculateTestResults()
 		{
-			int[] CorrectAnswersCount = new int[] {2, 4, 3, 2, 2, 3, 2, 3, 2, 4, 3, 2, 3, 1, 2};
-			int[] CommunicativeExtraversion = new int[] {1, 1, 3, 2, 3, 4, 4, 4, 2, 1, 2, 2, 4, 2, 2};
-			int[] EmotionalStability = new int[] {2, 1, 1, 2, 3, 4, 3, 4, 4, 2, 3, 3, 4, 1, 4};
+			int[] CorrectAnswersTest1 = new int[] {2, 4, 3, 2, 2, 3, 2, 3, 2, 4, 3, 2, 3, 1, 2};
+			int[] CorrectAnswersTest2 = new int[] {1, 1, 3, 2, 3, 4, 4, 4, 2, 1, 2, 2, 4, 2, 2};
+			int[] CorrectAnswersTest3 = new int[] {2, 1, 1, 2, 3, 4, 3, 4, 4, 2, 3, 3, 4, 1, 4};
 			GroupBox[] gsTest1 = new GroupBox[] {gbMod1_1, gbMod1_2, gbMod1_3, gbMod1_4, gbMod1_5, gbMod1_6, gbMod1_7, gbMod1_8, gbMod1_9, gbMod1_10, gbMod1_11, gbMod1_12, gbMod1_13, gbMod1_14, gbMod1_15};
 			GroupBox[] gsTest2 = new GroupBox[] {gbMod2_1, gbMod2_2, gbMod2_3, gbMod2_4, gbMod2_5, gbMod2_6, gbMod2_7, gbMod2_8, gbMod2_9, gbMod2_10, gbMod2_11, gbMod2_12, gbMod2_13, gbMod2_14, gbMod2_15};
 			GroupBox[] gsTest3 = new GroupBox[] {gbMod3_1, gbMod3_2, gbMod3_3, gbMod3_4, gbMod3_5, gbMod3_6, gbMod3_7, gbMod3_8, gbMod3_9, gbMod3_10, gbMod3_11, gbMod3_12, gbMod3_13, gbMod3_14, gbMod3_15};
-			int TryCorrect = 0;
+			int Answered = 0;
 			// Any CurrentTestNumber other than 1 or 2 scores test 3.
 			GroupBox[] gsSelectedTest = gsTest3;
-			int[] Test = EmotionalStability;
+			int[] CorrectAnswers = CorrectAnswersTest3;
 			if (CurrentTestNumber == 1)
 			{
 				gsSelectedTest = gsTest1;
-				Test = CorrectAnswersCount;
+				CorrectAnswers = CorrectAnswersTest1;
 			}
 			else if (CurrentTestNumber == 2)
 			{
 				gsSelectedTest = gsTest2;
-				Test = CommunicativeExtraversion;
+				CorrectAnswers = CorrectAnswersTest2;
 			}
 			else if (CurrentTestNumber == 3)
 			{
 				gsSelectedTest = gsTest3;
-				Test = EmotionalStability;
+				CorrectAnswers = CorrectAnswersTest3;
 			}
 			int Correct = 0;
             int Answer = 0;
@@ -614,16 +614,15 @@ namespace Book
                         // Each radio button's Tag must convert to a 16-bit integer; a non-numeric
                         // Tag throws here.
                         Answer = Convert.ToInt16(((RadioButton)ctl).Tag);
-                        TryCorrect = TryCorrect + 1;
+                        Answered = Answered + 1;
                     }
                 }
-                if (Test[i] == Answer)
+                if (CorrectAnswers[i] == Answer)
                 {
                 	Correct = Correct + 1;
                 }
             }
-            int[] Results = new int[] {TryCorrect, Correct};
-            return Results;
+            return new int[] {Answered, Correct};
 		}
 		
 		public string GetTime()
