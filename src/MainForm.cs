@@ -82,8 +82,7 @@ namespace Book
 			// Back is enabled on every double-click, including one that lands on no node.
 			btWBStepBack.Enabled = true;
 
-			Point pt = new Point(e.X, e.Y);
-            TreeNode tn = treeView1.GetNodeAt(pt);
+            TreeNode tn = treeView1.GetNodeAt(e.Location);
             if (tn != null)  // то есть что-то ответила ;)
             {
                 // The double-clicked node is selected only long enough to copy its text into the
@@ -215,9 +214,6 @@ namespace Book
 
 		private void MainForm_Load(object sender, EventArgs e)
 		{
-			// узнаем текущий год
-			int currentYear = DateTime.Today.Year;
-            
             
             loadHtmlPage("glossary_frame.htm", this.wbGlossary);
             loadHtmlPage("intro.htm", this.wbMain); // титульная страница
@@ -279,13 +275,12 @@ namespace Book
 		{
 			try
 			{
-				System.Diagnostics.Process process = new System.Diagnostics.Process();
 				// Explorer is opened on the ППЛТ-К folder under the startup directory; no test
 				// program is run directly. Any exception from starting it is reported with a
 				// warning instead of propagating.
 				System.Diagnostics.Process.Start("explorer", Application.StartupPath+"\\ППЛТ-К\\");
 			}
-			catch (Exception ex)
+			catch (Exception)
 			{
 				MessageBox.Show("Невозможно запустить программу теста", "Запуск теста 4Ф",
 				MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -402,7 +397,7 @@ namespace Book
                 // of the panel are affected.
                 if (c is GroupBox)
                 {
-                    ((GroupBox)c).Enabled = true;
+                    c.Enabled = true;
 
                 }
             }
@@ -417,7 +412,7 @@ namespace Book
             {
                 if (c is GroupBox)
                 {
-                    ((GroupBox)c).Enabled = false;
+                    c.Enabled = false;
 
                 }
             }
@@ -503,10 +498,9 @@ namespace Book
                 double totalCount = 15;
                 
 
-                int[] results = new int[]{ 0, 0 };  // набор результатов
                 // Index 0 is read as the number of answered questions and index 1 as the number of
                 // correct ones. The two reads below rely on that order.
-                results = CalculateTestResults();
+                int[] results = CalculateTestResults();  // набор результатов
 
                 correctBallCount = results[1];
                 checkBallCount = results[0];
@@ -541,7 +535,7 @@ namespace Book
                     // totalCount is a double, so the division is floating point; with integers,
                     // any score below 15 would come out as 0. For example, 11 correct gives 11 /
                     // 15 * 100 = 73.33, which is rounded to 73.
-                    correctPercent = ((int)correctBallCount / totalCount) * 100;
+                    correctPercent = (correctBallCount / totalCount) * 100;
                     // Math.Round rounds halves to even by default. But n * 100 / 15 only ever has
                     // a fraction of 0, 1/3 or 2/3, so no midpoint occurs.
                     correctPercent = Math.Round(correctPercent, 0);
@@ -630,7 +624,6 @@ namespace Book
 			// Each call counts one tick. The clock stops and the test finishes when the minute
 			// count first reaches 25, which is 1500 ticks after 0:0.
 			TimerTotalSeconds = TimerTotalSeconds + 1;
-			String localTime = "";
 			// Seconds run 0 to 59, and the next tick resets them to 0 and adds a minute: 0:59 is
 			// followed by 1:0.
 			if (TimerSeconds >= 59)
@@ -648,8 +641,7 @@ namespace Book
 				TimerSeconds++;
 			}
 			// Seconds are not zero-padded, so five past one minute shows as " 1:5 ".
-			localTime = " " + TimerMinutes + ":" + TimerSeconds + " ";
-			return localTime;
+			return " " + TimerMinutes + ":" + TimerSeconds + " ";
 		}
 		
 		public void Timer_Tick(Object sender, EventArgs eArgs)
