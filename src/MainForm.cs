@@ -511,11 +511,10 @@ namespace Book
                
 
 
-                // The count of 15 is written here and again in totalCount. Each module panel holds
-                // fifteen question group boxes, gbModN_1 to gbModN_15, so changing the number of
-                // questions means changing both. An incomplete set returns without stopping the
+                // totalCount is the number of questions: each module panel holds fifteen question
+                // group boxes, gbModN_1 to gbModN_15. An incomplete set returns without stopping the
                 // clock or locking the answers, so the student can keep working in the time left.
-                if (checkBallCount < 15)
+                if (checkBallCount < totalCount)
                 {
                     MessageBox.Show("***** Тест не завершен ***** \n\n   Необходимо ответить на все вопросы",
                      "Результат теста", MessageBoxButtons.OK, MessageBoxIcon.Warning);
